@@ -7,8 +7,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// an operator and an invoker instantiation so an ahead-of-time build keeps both. No stub
     /// returns or stores anything.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Preserve on each method keeps this stub from being stripped. If the stub were removed as

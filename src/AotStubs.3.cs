@@ -16,7 +16,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// with them.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Every stub body works on UnityEngine.Object, not on the type named in the method: the
