@@ -22,10 +22,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            // The self-assignment has no effect at run time, and both variables still hold null
-            // afterwards.
-            arg0 = arg0;
-            arg1 = arg1;
             // This binds to the == declared on UnityEngine.Object, because both static types are
             // UnityEngine.Object. That operator also treats a destroyed object as equal to null.
             // With two null arguments the result is true, and it goes into a local that nothing
@@ -52,8 +48,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -70,7 +64,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void WaypointFollower_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            arg0 = arg0;
             // The explicit cast selects the same user-defined conversion. With arg0 null, the
             // stored value is false.
             var valuetypecheck0 = (bool)arg0;
@@ -92,8 +85,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -109,8 +100,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -125,7 +114,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TimelinePreferences_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            arg0 = arg0;
             var valuetypecheck0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
@@ -140,8 +128,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -157,8 +143,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -173,7 +157,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TimelineProjectSettings_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            arg0 = arg0;
             var valuetypecheck0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
@@ -189,8 +172,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -205,8 +186,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -221,7 +200,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_AnimatorMessageListener_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            arg0 = arg0;
             var valuetypecheck0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
@@ -237,8 +215,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -254,8 +230,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -270,7 +244,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_LudiqBehaviour_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            arg0 = arg0;
             var valuetypecheck0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
@@ -285,8 +258,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -301,8 +272,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -316,7 +285,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_LudiqScriptableObject_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            arg0 = arg0;
             var valuetypecheck0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
@@ -332,8 +300,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -348,8 +314,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -364,7 +328,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_MacroScriptableObject_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            arg0 = arg0;
             var valuetypecheck0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
@@ -380,8 +343,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -397,8 +358,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -413,7 +372,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_ScriptGraphAsset_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            arg0 = arg0;
             var valuetypecheck0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
@@ -429,8 +387,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -446,8 +402,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -462,7 +416,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_ScriptMachine_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            arg0 = arg0;
             var valuetypecheck0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
@@ -478,8 +431,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -495,8 +446,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -511,7 +460,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_ActivationTrack_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            arg0 = arg0;
             var valuetypecheck0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
@@ -526,8 +474,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -542,8 +488,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -557,7 +501,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            arg0 = arg0;
             var valuetypecheck0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
@@ -573,8 +516,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -590,8 +531,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -605,7 +544,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_AnimationTrack_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            arg0 = arg0;
             var valuetypecheck0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
@@ -621,8 +559,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -638,8 +574,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -654,7 +588,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_TimelineAsset_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            arg0 = arg0;
             var valuetypecheck0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
@@ -670,8 +603,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -686,8 +617,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -701,7 +630,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_TrackAsset_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            arg0 = arg0;
             var valuetypecheck0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
@@ -717,8 +645,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -734,8 +660,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -749,7 +673,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            arg0 = arg0;
             var valuetypecheck0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
@@ -764,8 +687,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -780,8 +701,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -795,7 +714,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_AudioTrack_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            arg0 = arg0;
             var valuetypecheck0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
@@ -810,8 +728,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -827,8 +743,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -843,7 +757,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            arg0 = arg0;
             var valuetypecheck0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
@@ -859,8 +772,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -875,8 +786,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -891,7 +800,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_ControlTrack_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            arg0 = arg0;
             var valuetypecheck0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
@@ -906,8 +814,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -922,8 +828,6 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            arg0 = arg0;
-            arg1 = arg1;
             var valuetypecheck0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
@@ -938,7 +842,6 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_Marker_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            arg0 = arg0;
             var valuetypecheck0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
