@@ -44,7 +44,7 @@ namespace Unity.VisualScripting.Generated.Aot
 #pragma warning disable 0219
             // The truth test is false both for null and for a destroyed object. With a null, as
             // here, v is false.
-            bool v = (bool)a;
+            bool v = a;
 #pragma warning restore 0219
             // One Object operand and a bool result match the conversion's signature. Any other
             // shape would keep the wrong instantiation.
@@ -97,7 +97,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
 #pragma warning disable 0219
-            bool v = (bool)a;
+            bool v = a;
 #pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a);
@@ -142,7 +142,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
 #pragma warning disable 0219
-            bool v = (bool)a;
+            bool v = a;
 #pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a);
@@ -188,7 +188,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
 #pragma warning disable 0219
-            bool v = (bool)a;
+            bool v = a;
 #pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a);
@@ -234,7 +234,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
 #pragma warning disable 0219
-            bool v = (bool)a;
+            bool v = a;
 #pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a);
@@ -281,7 +281,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
 #pragma warning disable 0219
-            bool v = (bool)a;
+            bool v = a;
 #pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a);
@@ -327,7 +327,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
 #pragma warning disable 0219
-            bool v = (bool)a;
+            bool v = a;
 #pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a);
@@ -373,7 +373,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
 #pragma warning disable 0219
-            bool v = (bool)a;
+            bool v = a;
 #pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a);
@@ -419,7 +419,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
 #pragma warning disable 0219
-            bool v = (bool)a;
+            bool v = a;
 #pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a);
@@ -465,7 +465,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
 #pragma warning disable 0219
-            bool v = (bool)a;
+            bool v = a;
 #pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a);
@@ -511,7 +511,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
 #pragma warning disable 0219
-            bool v = (bool)a;
+            bool v = a;
 #pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a);
@@ -557,7 +557,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
 #pragma warning disable 0219
-            bool v = (bool)a;
+            bool v = a;
 #pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a);
@@ -602,7 +602,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
 #pragma warning disable 0219
-            bool v = (bool)a;
+            bool v = a;
 #pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a);
@@ -647,7 +647,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
 #pragma warning disable 0219
-            bool v = (bool)a;
+            bool v = a;
 #pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a);
@@ -692,7 +692,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
 #pragma warning disable 0219
-            bool v = (bool)a;
+            bool v = a;
 #pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a);
@@ -730,14 +730,14 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         /// <summary>
-        /// Truth-test stub. Both the direct cast and the invoker are needed.
+        /// Truth-test stub. Both the direct conversion and the invoker are needed.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineStateDrivenCamera_op_Implicit()
         {
             UnityEngine.Object a = default;
 #pragma warning disable 0219
-            bool v = (bool)a;
+            bool v = a;
 #pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a);
@@ -782,7 +782,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
 #pragma warning disable 0219
-            bool v = (bool)a;
+            bool v = a;
 #pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a);
@@ -827,7 +827,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
 #pragma warning disable 0219
-            bool v = (bool)a;
+            bool v = a;
 #pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a);
@@ -872,7 +872,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
 #pragma warning disable 0219
-            bool v = (bool)a;
+            bool v = a;
 #pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a);

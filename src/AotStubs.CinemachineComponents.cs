@@ -46,9 +46,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_Cinemachine3rdPersonFollow_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            // The cast goes through UnityEngine.Object's implicit bool conversion, the truth test
+            // This goes through UnityEngine.Object's implicit bool conversion, the truth test
             // visual scripts use on object references. On a null reference it yields false.
-            bool result = (bool)arg0;
+            bool result = arg0;
             // This single-argument instantiation, StaticFunctionInvoker<Object, bool>, matches the
             // one-parameter conversion. An operator with a different number of parameters needs
             // its own invoker type arguments and its own stub.
@@ -94,7 +94,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             // This conversion is the same as in every op_Implicit stub. Removing one stub does not
             // unpreserve the conversion while another stub still references it.
-            bool result = (bool)arg0;
+            bool result = arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -128,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             // The truth test on a null Object is false, so a visual-script branch on an unassigned
             // reference takes the false path.
-            bool result = (bool)arg0;
+            bool result = arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -162,7 +162,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineFramingTransposer_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            bool result = (bool)arg0;
+            bool result = arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -194,7 +194,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineGroupComposer_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            bool result = (bool)arg0;
+            bool result = arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -226,7 +226,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineHardLockToTarget_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            bool result = (bool)arg0;
+            bool result = arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -258,7 +258,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineHardLookAt_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            bool result = (bool)arg0;
+            bool result = arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -290,7 +290,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineOrbitalTransposer_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            bool result = (bool)arg0;
+            bool result = arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -322,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachinePOV_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            bool result = (bool)arg0;
+            bool result = arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -354,7 +354,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineSameAsFollowTarget_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            bool result = (bool)arg0;
+            bool result = arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineTrackedDolly_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            bool result = (bool)arg0;
+            bool result = arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -418,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineTransposer_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            bool result = (bool)arg0;
+            bool result = arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -452,7 +452,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             // This class is listed alongside the camera components. Its operators come from
             // UnityEngine.Object all the same, so the stub body does not change with the type.
-            bool result = (bool)arg0;
+            bool result = arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -486,7 +486,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             // Each stub keeps the conversion for the type named in its method, though the
             // conversion itself is declared on UnityEngine.Object.
-            bool result = (bool)arg0;
+            bool result = arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -520,7 +520,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachineExtension_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            bool result = (bool)arg0;
+            bool result = arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -552,7 +552,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_CinemachinePathBase_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            bool result = (bool)arg0;
+            bool result = arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -586,7 +586,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             // Every op_Implicit stub compiles to the same call, whatever class its method name
             // refers to.
-            bool result = (bool)arg0;
+            bool result = arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -619,7 +619,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             // A null Object tests false here as in every op_Implicit stub.
-            bool result = (bool)arg0;
+            bool result = arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -652,7 +652,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             // The stub only needs to reference the operator, so its result is never read.
-            bool result = (bool)arg0;
+            bool result = arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);

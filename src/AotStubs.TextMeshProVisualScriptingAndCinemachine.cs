@@ -59,10 +59,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_InputValidator_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            // The explicit cast resolves to the implicit bool operator declared on
+            // The assignment to bool resolves to the implicit operator declared on
             // UnityEngine.Object. It keeps that operator in the build. With the default null
             // operand it is still only compiled here.
-            bool val0 = (bool)arg0;
+            bool val0 = arg0;
             // The conversion takes one operand. For that reason the invoker has two type arguments
             // (operand, result) instead of the three used for equality.
             var staticOpImp0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -108,7 +108,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             // This has the same inherited bool conversion as the truth tests above. The stub is
             // emitted under this type's name so the graph's lookup by type finds a matching entry.
-            bool val0 = (bool)arg0;
+            bool val0 = arg0;
             var staticOpImp1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             staticOpImp1.Invoke(null, arg0);
             staticOpImp1.Invoke(null);
@@ -144,7 +144,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool val0 = (bool)arg0;
+            bool val0 = arg0;
             var staticOpImp2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             staticOpImp2.Invoke(null, arg0);
             staticOpImp2.Invoke(null);
@@ -176,7 +176,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SelectionCaret_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool val0 = (bool)arg0;
+            bool val0 = arg0;
             var staticOpImp3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             staticOpImp3.Invoke(null, arg0);
             staticOpImp3.Invoke(null);
@@ -212,7 +212,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Settings_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool val0 = (bool)arg0;
+            bool val0 = arg0;
             var staticOpImp4 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             staticOpImp4.Invoke(null, arg0);
             staticOpImp4.Invoke(null);
@@ -244,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SpriteAnimator_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool val0 = (bool)arg0;
+            bool val0 = arg0;
             var staticOpImp5 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             staticOpImp5.Invoke(null, arg0);
             staticOpImp5.Invoke(null);
@@ -279,7 +279,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SpriteAsset_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool val0 = (bool)arg0;
+            bool val0 = arg0;
             var staticOpImp6 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             staticOpImp6.Invoke(null, arg0);
             staticOpImp6.Invoke(null);
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_StyleSheet_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool val0 = (bool)arg0;
+            bool val0 = arg0;
             var staticOpImp7 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             staticOpImp7.Invoke(null, arg0);
             staticOpImp7.Invoke(null);
@@ -343,7 +343,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SubMesh_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool val0 = (bool)arg0;
+            bool val0 = arg0;
             var staticOpImp8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             staticOpImp8.Invoke(null, arg0);
             staticOpImp8.Invoke(null);
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SubMeshUI_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool val0 = (bool)arg0;
+            bool val0 = arg0;
             var staticOpImp9 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             staticOpImp9.Invoke(null, arg0);
             staticOpImp9.Invoke(null);
@@ -411,7 +411,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Text_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool val0 = (bool)arg0;
+            bool val0 = arg0;
             var staticOpImp10 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             staticOpImp10.Invoke(null, arg0);
             staticOpImp10.Invoke(null);
@@ -447,7 +447,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_StateGraphAsset_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool val0 = (bool)arg0;
+            bool val0 = arg0;
             var staticOpImp11 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             staticOpImp11.Invoke(null, arg0);
             staticOpImp11.Invoke(null);
@@ -482,7 +482,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_StateMachine_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool val0 = (bool)arg0;
+            bool val0 = arg0;
             var staticOpImp12 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             staticOpImp12.Invoke(null, arg0);
             staticOpImp12.Invoke(null);
@@ -518,7 +518,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void CinemachineCameraOffset_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool val0 = (bool)arg0;
+            bool val0 = arg0;
             var staticOpImp13 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             staticOpImp13.Invoke(null, arg0);
             staticOpImp13.Invoke(null);
@@ -550,7 +550,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void CinemachineRecomposer_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool val0 = (bool)arg0;
+            bool val0 = arg0;
             var staticOpImp14 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             staticOpImp14.Invoke(null, arg0);
             staticOpImp14.Invoke(null);
@@ -582,7 +582,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void CinemachineTouchInputMapper_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool val0 = (bool)arg0;
+            bool val0 = arg0;
             var staticOpImp15 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             staticOpImp15.Invoke(null, arg0);
             staticOpImp15.Invoke(null);
@@ -618,7 +618,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void CinemachineShot_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool val0 = (bool)arg0;
+            bool val0 = arg0;
             var staticOpImp16 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             staticOpImp16.Invoke(null, arg0);
             staticOpImp16.Invoke(null);
@@ -650,7 +650,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void CinemachineTrack_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool val0 = (bool)arg0;
+            bool val0 = arg0;
             var staticOpImp17 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             staticOpImp17.Invoke(null, arg0);
             staticOpImp17.Invoke(null);
@@ -686,7 +686,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Cinemachine_Cinemachine3rdPersonAim_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool val0 = (bool)arg0;
+            bool val0 = arg0;
             var staticOpImp18 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             staticOpImp18.Invoke(null, arg0);
             staticOpImp18.Invoke(null);

@@ -67,9 +67,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_MarkerTrack_op_Implicit()
         {
             UnityEngine.Object exists = null;
-            // The cast runs UnityEngine.Object's implicit bool conversion, which is true only for
+            // This runs UnityEngine.Object's implicit bool conversion, which is true only for
             // a non-null object that has not been destroyed. With exists null, ret is false.
-            bool ret = (bool)exists;
+            bool ret = exists;
             // The two type arguments match the conversion: one UnityEngine.Object in and a bool
             // out. This closed type differs from the two-operand invoker, so it has to be named
             // separately for the compiler to emit it.
@@ -106,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_SignalAsset_op_Implicit()
         {
             UnityEngine.Object exists = null;
-            bool ret = (bool)exists;
+            bool ret = exists;
             var __creator = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __creator.Invoke(null, exists);
             __creator.Invoke(null);
@@ -135,7 +135,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_SignalEmitter_op_Implicit()
         {
             UnityEngine.Object exists = null;
-            bool ret = (bool)exists;
+            bool ret = exists;
             var __creator = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __creator.Invoke(null, exists);
             __creator.Invoke(null);
@@ -164,7 +164,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_SignalReceiver_op_Implicit()
         {
             UnityEngine.Object exists = null;
-            bool ret = (bool)exists;
+            bool ret = exists;
             var __creator = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __creator.Invoke(null, exists);
             __creator.Invoke(null);
@@ -193,7 +193,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_SignalTrack_op_Implicit()
         {
             UnityEngine.Object exists = null;
-            bool ret = (bool)exists;
+            bool ret = exists;
             var __creator = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __creator.Invoke(null, exists);
             __creator.Invoke(null);
@@ -222,7 +222,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_GroupTrack_op_Implicit()
         {
             UnityEngine.Object exists = null;
-            bool ret = (bool)exists;
+            bool ret = exists;
             var __creator = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __creator.Invoke(null, exists);
             __creator.Invoke(null);
@@ -251,7 +251,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_PlayableTrack_op_Implicit()
         {
             UnityEngine.Object exists = null;
-            bool ret = (bool)exists;
+            bool ret = exists;
             var __creator = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __creator.Invoke(null, exists);
             __creator.Invoke(null);
@@ -285,7 +285,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Button_op_Implicit()
         {
             UnityEngine.Object exists = null;
-            bool ret = (bool)exists;
+            bool ret = exists;
             var __creator = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __creator.Invoke(null, exists);
             __creator.Invoke(null);
@@ -314,7 +314,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Dropdown_op_Implicit()
         {
             UnityEngine.Object exists = null;
-            bool ret = (bool)exists;
+            bool ret = exists;
             var __creator = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __creator.Invoke(null, exists);
             __creator.Invoke(null);
@@ -348,7 +348,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Graphic_op_Implicit()
         {
             UnityEngine.Object exists = null;
-            bool ret = (bool)exists;
+            bool ret = exists;
             var __creator = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __creator.Invoke(null, exists);
             __creator.Invoke(null);
@@ -377,7 +377,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_GraphicRaycaster_op_Implicit()
         {
             UnityEngine.Object exists = null;
-            bool ret = (bool)exists;
+            bool ret = exists;
             var __creator = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __creator.Invoke(null, exists);
             __creator.Invoke(null);
@@ -406,7 +406,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Image_op_Implicit()
         {
             UnityEngine.Object exists = null;
-            bool ret = (bool)exists;
+            bool ret = exists;
             var __creator = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __creator.Invoke(null, exists);
             __creator.Invoke(null);
@@ -435,7 +435,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_InputField_op_Implicit()
         {
             UnityEngine.Object exists = null;
-            bool ret = (bool)exists;
+            bool ret = exists;
             var __creator = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __creator.Invoke(null, exists);
             __creator.Invoke(null);
@@ -464,7 +464,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_AspectRatioFitter_op_Implicit()
         {
             UnityEngine.Object exists = null;
-            bool ret = (bool)exists;
+            bool ret = exists;
             var __creator = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __creator.Invoke(null, exists);
             __creator.Invoke(null);
@@ -493,7 +493,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_CanvasScaler_op_Implicit()
         {
             UnityEngine.Object exists = null;
-            bool ret = (bool)exists;
+            bool ret = exists;
             var __creator = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __creator.Invoke(null, exists);
             __creator.Invoke(null);
@@ -522,7 +522,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_ContentSizeFitter_op_Implicit()
         {
             UnityEngine.Object exists = null;
-            bool ret = (bool)exists;
+            bool ret = exists;
             var __creator = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __creator.Invoke(null, exists);
             __creator.Invoke(null);
@@ -551,7 +551,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_GridLayoutGroup_op_Implicit()
         {
             UnityEngine.Object exists = null;
-            bool ret = (bool)exists;
+            bool ret = exists;
             var __creator = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __creator.Invoke(null, exists);
             __creator.Invoke(null);
@@ -580,7 +580,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit()
         {
             UnityEngine.Object exists = null;
-            bool ret = (bool)exists;
+            bool ret = exists;
             var __creator = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __creator.Invoke(null, exists);
             __creator.Invoke(null);
@@ -613,7 +613,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit()
         {
             UnityEngine.Object exists = null;
-            bool ret = (bool)exists;
+            bool ret = exists;
             var __creator = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __creator.Invoke(null, exists);
             __creator.Invoke(null);
