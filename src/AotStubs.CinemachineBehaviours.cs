@@ -20,7 +20,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a != b;
-#pragma warning restore 0219
             // The type arguments must match the operator signature exactly: two Object operands
             // and a bool result. A closed generic type that appears nowhere in compiled code gets
             // no native code on AOT platforms.
@@ -65,7 +64,6 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object's == treats a destroyed object as equal to null. With both
             // operands null, v is true.
             bool v = a == b;
-#pragma warning restore 0219
             // Same two-operand invoker shape as the != stubs, but it must still appear in each
             // stub that keeps an operator.
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
@@ -83,7 +81,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a != b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -113,7 +110,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a == b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -128,7 +124,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a != b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -158,7 +153,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a == b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -173,7 +167,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a != b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -204,7 +197,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a == b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -219,7 +211,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a != b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -250,7 +241,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a == b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -265,7 +255,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a != b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -297,7 +286,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a == b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -312,7 +300,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a != b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -343,7 +330,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a == b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -358,7 +344,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a != b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -389,7 +374,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a == b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -404,7 +388,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a != b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -435,7 +418,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a == b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -450,7 +432,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a != b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -481,7 +462,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a == b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -496,7 +476,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a != b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -527,7 +506,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a == b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -542,7 +520,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a != b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -573,7 +550,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a == b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -588,7 +564,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a != b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -618,7 +593,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a == b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -633,7 +607,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a != b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -663,7 +636,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a == b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -678,7 +650,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a != b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -708,7 +679,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a == b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -723,7 +693,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a != b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -753,7 +722,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a == b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -768,7 +736,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a != b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -798,7 +765,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a == b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -813,7 +779,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a != b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -843,7 +808,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a == b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -858,7 +822,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a != b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
@@ -888,7 +851,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             bool v = a == b;
-#pragma warning restore 0219
             var autoGenerateReflectedClassInvoker_2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             autoGenerateReflectedClassInvoker_2.Invoke(default, a, b);
             autoGenerateReflectedClassInvoker_2.Invoke(default);
