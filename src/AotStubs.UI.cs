@@ -1,4 +1,3 @@
-#region Header
 using System;
 namespace Unity.VisualScripting.Generated.Aot
 {
@@ -646,4 +645,3 @@ namespace Unity.VisualScripting.Generated.Aot
         }
     }
 }
-#endregion
