@@ -26,7 +26,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object. That operator also treats a destroyed object as equal to null.
             // With two null arguments the result is true, and it goes into a local that nothing
             // reads.
-            var valuetypecheck0 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             // The type arguments (two UnityEngine.Object parameters, bool result) must match the
             // operator's signature exactly. An ahead-of-time build compiles only the generic
             // instantiations it can see, so a different pair would keep code no graph uses.
@@ -48,7 +48,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -66,7 +66,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The explicit cast selects the same user-defined conversion. With arg0 null, the
             // stored value is false.
-            var valuetypecheck0 = (bool)arg0;
+            var result = (bool)arg0;
             // One UnityEngine.Object parameter and a bool result match the conversion's signature,
             // so this instantiation differs from the two-parameter one used for comparisons.
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
@@ -85,7 +85,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -100,7 +100,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -114,7 +114,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TimelinePreferences_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (bool)arg0;
+            var result = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
             s0.Invoke(null);
@@ -128,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -143,7 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -157,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TimelineProjectSettings_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (bool)arg0;
+            var result = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
             s0.Invoke(null);
@@ -172,7 +172,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -186,7 +186,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -200,7 +200,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_AnimatorMessageListener_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (bool)arg0;
+            var result = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
             s0.Invoke(null);
@@ -215,7 +215,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -230,7 +230,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -244,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_LudiqBehaviour_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (bool)arg0;
+            var result = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
             s0.Invoke(null);
@@ -258,7 +258,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -272,7 +272,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -285,7 +285,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_LudiqScriptableObject_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (bool)arg0;
+            var result = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
             s0.Invoke(null);
@@ -300,7 +300,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -314,7 +314,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -328,7 +328,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_MacroScriptableObject_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (bool)arg0;
+            var result = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
             s0.Invoke(null);
@@ -343,7 +343,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -358,7 +358,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -372,7 +372,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_ScriptGraphAsset_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (bool)arg0;
+            var result = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
             s0.Invoke(null);
@@ -387,7 +387,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -402,7 +402,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -416,7 +416,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_ScriptMachine_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (bool)arg0;
+            var result = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
             s0.Invoke(null);
@@ -431,7 +431,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -446,7 +446,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -460,7 +460,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_ActivationTrack_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (bool)arg0;
+            var result = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
             s0.Invoke(null);
@@ -474,7 +474,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -488,7 +488,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -501,7 +501,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (bool)arg0;
+            var result = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
             s0.Invoke(null);
@@ -516,7 +516,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -531,7 +531,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -544,7 +544,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_AnimationTrack_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (bool)arg0;
+            var result = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
             s0.Invoke(null);
@@ -559,7 +559,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -574,7 +574,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -588,7 +588,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_TimelineAsset_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (bool)arg0;
+            var result = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
             s0.Invoke(null);
@@ -603,7 +603,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -617,7 +617,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -630,7 +630,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_TrackAsset_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (bool)arg0;
+            var result = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
             s0.Invoke(null);
@@ -645,7 +645,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -660,7 +660,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -673,7 +673,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (bool)arg0;
+            var result = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
             s0.Invoke(null);
@@ -687,7 +687,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -701,7 +701,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -714,7 +714,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_AudioTrack_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (bool)arg0;
+            var result = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
             s0.Invoke(null);
@@ -728,7 +728,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -743,7 +743,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -757,7 +757,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (bool)arg0;
+            var result = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
             s0.Invoke(null);
@@ -772,7 +772,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -786,7 +786,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -800,7 +800,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_ControlTrack_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (bool)arg0;
+            var result = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
             s0.Invoke(null);
@@ -814,7 +814,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 == arg1);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -828,7 +828,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (arg0 != arg1);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0, arg1);
             s0.Invoke(null);
@@ -842,7 +842,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_Marker_op_Implicit() {
             var arg0 = default(UnityEngine.Object);
 
-            var valuetypecheck0 = (bool)arg0;
+            var result = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             s0.Invoke(null, arg0);
             s0.Invoke(null);
